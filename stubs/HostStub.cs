@@ -45,6 +45,7 @@ namespace MSProject
             var name = targetMethod.Name;
             var dispId = targetMethod.GetCustomAttribute<DispIdAttribute>().Value;
             var type = targetMethod.ReturnType;
+            var getter = name.StartsWith("get_");
 
             if (name == "GetField")
                 return Read((int)args[0], typeof(string));
@@ -52,7 +53,7 @@ namespace MSProject
                 values[(int)args[0]] = args[1];
             else if (name.StartsWith("set_"))
                 values[dispId] = args[args.Length - 1];
-            else if (!name.StartsWith("get_"))
+            else if (!getter)
                 Calls.Add((name, args));
 
             if (type.IsInterface && type.Namespace == "MSProject")
@@ -61,7 +62,7 @@ namespace MSProject
                     children[dispId] = child = Create(type);
                 return child;
             }
-            return name.StartsWith("get_") ? Read(dispId, type) : null;
+            return getter ? Read(dispId, type) : null;
         }
 
         // Converts what is stored to the declared type. A value never set reads as null for

@@ -1,6 +1,7 @@
 namespace MSProject.Tests
 {
     using System;
+    using System.Collections.Generic;
     using System.Linq;
     using System.Reflection;
     using Xunit;
@@ -9,8 +10,9 @@ namespace MSProject.Tests
     // stand-in for the host in stubs/.
     public class JobTests
     {
-        static object[] Received<T>(T target, string name) =>
-            ((HostStub)(object)target).Calls.Single(c => c.Name == name).Args;
+        static List<(string Name, object[] Args)> Calls(object target) => ((HostStub)target).Calls;
+
+        static object[] Received(object target, string name) => Calls(target).Single(c => c.Name == name).Args;
 
         [Fact]
         public void TaskFields()
@@ -67,7 +69,7 @@ namespace MSProject.Tests
             Assert.Equal(new object[] { start, end, PjTaskTimescaledData.pjTaskTimescaledWork, PjTimescaleUnit.pjTimescaleWeeks, 1 }, Received(task, "TimeScaleData"));
             Assert.Equal(
                 new[] { "OutlineIndent", "OutlineOutdent", "OutlineHideSubTasks", "OutlineShowSubTasks", "OutlineShowAllTasks", "Delete" },
-                ((HostStub)(object)task).Calls.Where(c => c.Args.Length == 0).Select(c => c.Name));
+                Calls(task).Where(c => c.Args.Length == 0).Select(c => c.Name));
         }
 
         [Fact]
@@ -123,7 +125,7 @@ namespace MSProject.Tests
                 resource.Calendar, resource.Application,
             };
 
-            Assert.Equal(new[] { "AppendNotes", "Level", "TimeScaleData", "Delete" }, ((HostStub)(object)resource).Calls.Select(c => c.Name));
+            Assert.Equal(new[] { "AppendNotes", "Level", "TimeScaleData", "Delete" }, Calls(resource).Select(c => c.Name));
             Assert.Equal(new object[] { "part time" }, Received(resource, "AppendNotes"));
             Assert.Equal(new object[] { start, end, PjResourceTimescaledData.pjResourceTimescaledWork, PjTimescaleUnit.pjTimescaleWeeks, 1 }, Received(resource, "TimeScaleData"));
             Assert.All(related, Assert.NotNull);
@@ -161,7 +163,7 @@ namespace MSProject.Tests
             Assert.NotNull(assignment.TimeScaleData(start, end));
             assignment.Delete();
 
-            Assert.Equal(new[] { "AppendNotes", "TimeScaleData", "Delete" }, ((HostStub)(object)assignment).Calls.Select(c => c.Name));
+            Assert.Equal(new[] { "AppendNotes", "TimeScaleData", "Delete" }, Calls(assignment).Select(c => c.Name));
             Assert.Equal(new object[] { "overtime" }, Received(assignment, "AppendNotes"));
             Assert.Equal(new object[] { start, end, PjAssignmentTimescaledData.pjAssignmentTimescaledWork, PjTimescaleUnit.pjTimescaleWeeks, 1 }, Received(assignment, "TimeScaleData"));
             Assert.NotNull(assignment.Application);

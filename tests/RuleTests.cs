@@ -1,6 +1,7 @@
 namespace MSProject.Tests
 {
     using System;
+    using System.Collections.Generic;
     using System.Linq;
     using System.Reflection;
     using System.Runtime.InteropServices;
@@ -12,6 +13,10 @@ namespace MSProject.Tests
         public static TheoryData<Type> Interfaces => new TheoryData<Type> { typeof(Task), typeof(Resource), typeof(Assignment) };
 
         static int DispId(MemberInfo member) => member.GetCustomAttribute<DispIdAttribute>().Value;
+
+        // The properties and methods, without the accessors that stand for their properties.
+        static IEnumerable<MemberInfo> Members(Type type) =>
+            type.GetMembers().Where(m => !(m is MethodInfo method && method.IsSpecialName));
 
         [Theory]
         [MemberData(nameof(Interfaces))]
@@ -29,7 +34,7 @@ namespace MSProject.Tests
         public void DefaultMemberNamesTheMemberWithDispIdZero(Type type)
         {
             var name = type.GetCustomAttribute<DefaultMemberAttribute>().MemberName;
-            var zero = type.GetMembers().Where(m => !(m is MethodInfo method && method.IsSpecialName)).Single(m => DispId(m) == 0);
+            var zero = Members(type).Single(m => DispId(m) == 0);
             Assert.Equal(name, zero.Name);
         }
 
@@ -37,8 +42,7 @@ namespace MSProject.Tests
         [MemberData(nameof(Interfaces))]
         public void NoTwoMembersShareADispId(Type type)
         {
-            var shared = type.GetMembers()
-                .Where(m => !(m is MethodInfo method && method.IsSpecialName))
+            var shared = Members(type)
                 .GroupBy(DispId)
                 .Select(g => string.Join("/", g.Select(m => m.Name).OrderBy(n => n)))
                 .Where(names => names.Contains('/') && names != "get_OutlineLevel/set_OutlineLevel");
