@@ -14,7 +14,7 @@ design.Work = 2400.0;
 design.Start = new DateTime(2027, 1, 4, 8, 0, 0);
 design.Text1 = "phase 1";
 build.Name = "Build";
-build.set_OutlineLevel("2");
+build.set_OutlineLevel(2);
 engineer.Name = "Engineer";
 engineer.Type = (PjResourceTypes)1;
 assignment.TaskUniqueID = design.UniqueID;

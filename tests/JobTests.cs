@@ -24,7 +24,7 @@ namespace MSProject.Tests
             task.Start = start;
             task.Text1 = "phase 1";
             task.Number1 = 3.5;
-            task.set_OutlineLevel("2");
+            task.set_OutlineLevel(2);
 
             Assert.Equal("Design", task.Name);
             Assert.Equal(2400.0, task.Work);
@@ -33,6 +33,7 @@ namespace MSProject.Tests
             Assert.Equal(3.5, task.Number1);
             Assert.Null(task.Notes);
             Assert.Equal(2, task.get_OutlineLevel());
+            Assert.Equal(typeof(short), typeof(Task).GetMethod("set_OutlineLevel").GetParameters().Single().ParameterType);
             Assert.Equal("Design", task.GetField((PjField)0x0B40000E));
             task.SetField((PjField)0x0B40000E, "Build");
             Assert.Equal("Build", task.Name);
