@@ -8,7 +8,7 @@ namespace MSProject
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("000C0C45-0000-0000-C000-000000000046")]
     [System.Reflection.DefaultMemberAttribute("UniqueID")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface Assignment
     {
         
