@@ -3466,7 +3466,7 @@ namespace MSProject {
         ///</summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x0B400055)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void set_OutlineLevel([System.Runtime.InteropServices.InAttribute()] short retval);
+        void set_OutlineLevel([System.Runtime.InteropServices.InAttribute()] short Value);
         
         /// <summary>
         ///Estimated Property
