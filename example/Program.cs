@@ -31,7 +31,7 @@ Console.WriteLine($"assignment {assignment.UniqueID}: task {assignment.TaskUniqu
 build.LinkPredecessors(design);
 design.TimeScaleData(design.Start, new DateTime(2027, 1, 29));
 
-foreach (var call in ((HostStub)(object)build).Calls.Concat(((HostStub)(object)design).Calls))
+foreach (var call in ((HostStub)build).Calls.Concat(((HostStub)design).Calls))
     Console.WriteLine($"host received {call.Name}({string.Join(", ", call.Args.Select(Show))})");
 
 static string Show(object arg) => arg switch
